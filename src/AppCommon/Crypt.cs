@@ -106,10 +106,14 @@ namespace CalveLor.AppCommon
             System.Text.UnicodeEncoding unicode = new System.Text.UnicodeEncoding();
             byte[] key = unicode.GetBytes(password);
             string dosyayol = Directory.GetCurrentDirectory();
-            FileStream fsOut = new FileStream(dosyayol + "\\outgoing_log.txt", FileMode.Append);
+            // Kazdy zapis szyfruje caly plik od nowa, bo dopisany osobno zaszyfrowany fragment nie
+            // daje sie odczytac jednym strumieniem w odczyt_logow.
+            string dotychczas = File.Exists(dosyayol + "\\outgoing_log.txt") ? odczyt_logow() : "";
+            FileStream fsOut = new FileStream(dosyayol + "\\outgoing_log.txt", FileMode.Create);
             RijndaelManaged encryption = new RijndaelManaged();
             CryptoStream cs = new CryptoStream(fsOut, encryption.CreateEncryptor(key, key), CryptoStreamMode.Write);
             StreamWriter swOut = new StreamWriter(cs, System.Text.Encoding.Unicode);
+            swOut.Write(dotychczas);
             swOut.WriteLine(log);
             swOut.Close();
             fsOut.Close();

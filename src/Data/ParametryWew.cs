@@ -122,6 +122,7 @@ namespace CalveLor.Data
             int param = 0;
             if (klucz.Length > 0)
             {
+                int.TryParse(ParametrZwroc(klucz), out param);
             }
             return param;
         }
