@@ -136,9 +136,6 @@ namespace CalveLor
 
             InitializeComponent();
 
-            Application.ThreadException += new System.Threading.ThreadExceptionEventHandler(Application_ThreadException);
-            AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(Application_UnhandledException);
-
   
             if (!LicencjaSPrawdz())
             {
@@ -278,7 +275,6 @@ namespace CalveLor
                     var frm = new CalveLor.App.SSIS_Menager.Forms.Dodatki.Okna.FormOknoWyjatek();
                     frm.WyjatekUnh = e;
                     frm.ShowDialog();
-                    System.Threading.Thread.CurrentThread.Suspend();
                 }
 
                 // Assumes ExceptionObject is an Exception. Any other object makes "as" return

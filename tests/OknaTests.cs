@@ -69,5 +69,31 @@ namespace CalveLor.Tests
             Assert.Contains("InvalidOperationException", tekst);
             Assert.Contains("blad w oknie", tekst);
         }
+
+        [Fact]
+        public void WyjatekNieobsluzony_TrybWidoczny_PoZamknieciuLoguje()
+        {
+            Pomoc.NowyKatalog();
+            var starter = Pomoc.Starter(false);
+            Exception blad = null;
+            var watek = new Thread(() =>
+            {
+                try
+                {
+                    Pomoc.PrzeczytajIZamknij<FormOknoWyjatek>(() =>
+                        Pomoc.Wywolaj(starter, "Application_UnhandledException", null, new UnhandledExceptionEventArgs(new InvalidOperationException("blad nieobsluzony"), false)));
+                }
+                catch (Exception ex)
+                {
+                    blad = ex;
+                }
+            }) { IsBackground = true };
+            watek.SetApartmentState(ApartmentState.STA);
+            watek.Start();
+
+            Assert.True(watek.Join(30000), "watek nie wrocil po zamknieciu okna wyjatku");
+            Assert.Null(blad);
+            Assert.Contains("blad nieobsluzony", Pomoc.Log());
+        }
     }
 }

@@ -1,5 +1,8 @@
+using System.Data;
 using System.IO;
+using System.Reflection;
 using CalveLor.App;
+using CalveLor.App.Parametry;
 using CalveLor.Data;
 using Xunit;
 
@@ -45,6 +48,25 @@ namespace CalveLor.Tests
 
             Assert.Equal(42, ParametryWew.ParametrZwrocInt("N"));
             Assert.Equal(0, ParametryWew.ParametrZwrocInt("Z"));
+        }
+
+        [Fact]
+        public void OpcjeXMLWczytaj_KluczBezWpisu_ZostawiaWartoscIWczytujeKolejne()
+        {
+            Pomoc.NowyKatalog();
+            Konfiguracja.Instance.Uzytkownik.ID = 7;
+            File.WriteAllText("CalveLor.Config_7.xml", "<root><myTable><SYMBOL>K2</SYMBOL><WARTOSC_CUSTOM>wlasna</WARTOSC_CUSTOM></myTable></root>");
+            var poz = new DataTable();
+            poz.Columns.Add("KLUCZ");
+            poz.Columns.Add("Wartosc");
+            poz.Rows.Add("K1", "domyslna");
+            poz.Rows.Add("K2", "domyslna");
+
+            typeof(ParametryWew).GetMethod("OpcjeXMLWczytaj", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { poz });
+            Konfiguracja.Instance.Uzytkownik.ID = 0;
+
+            Assert.Equal("domyslna", poz.Rows[0]["Wartosc"]);
+            Assert.Equal("wlasna", poz.Rows[1]["Wartosc"]);
         }
     }
 }

@@ -174,7 +174,7 @@ namespace CalveLor.AppCommon
             CryptoStream encStream = new CryptoStream(ms, TDESalg.CreateEncryptor(Key, Key), CryptoStreamMode.Write);
 
             //convert the string to an array
-            byte[] text = System.Text.Encoding.ASCII.GetBytes(stringToEncrypt);
+            byte[] text = System.Text.Encoding.UTF8.GetBytes(stringToEncrypt);
 
             //encrypt the bytes into the memory stream
             encStream.Write(text, 0, text.Length);
@@ -214,7 +214,7 @@ namespace CalveLor.AppCommon
             encStream.Write(text, 0, text.Length);
             encStream.FlushFinalBlock();
             encStream.Close();
-            strReturn = System.Text.Encoding.ASCII.GetString(ms.ToArray());
+            strReturn = System.Text.Encoding.UTF8.GetString(ms.ToArray());
 
             //return string
             return strReturn;

@@ -58,7 +58,7 @@ namespace CalveLor.Data
                                                         where (string)nm.Element("SYMBOL") == paramName
                                                         select nm.Element("WARTOSC_CUSTOM").Value;
 
-                            poz.Rows[cnt]["Wartosc"] = query.FirstOrDefault().ToString();
+                            poz.Rows[cnt]["Wartosc"] = query.FirstOrDefault() ?? poz.Rows[cnt]["Wartosc"];
                             cnt++;
                         }
 

@@ -46,10 +46,14 @@ namespace CalveLor.App.SSIS_Menager.Forms.Dodatki.Grafika
                 PlatformInvokeGDI32.DeleteDC(hMemDC);
                 PlatformInvokeUSER32.ReleaseDC(PlatformInvokeUSER32.GetDesktopWindow(), hDC);
 
-                // return the image
-                return System.Drawing.Image.FromHbitmap(m_HBitmap);
+                // return the image, then free the GDI bitmap it was copied from
+                Bitmap obraz = System.Drawing.Image.FromHbitmap(m_HBitmap);
+                PlatformInvokeGDI32.DeleteObject(m_HBitmap);
+                return obraz;
             }
 
+            PlatformInvokeGDI32.DeleteDC(hMemDC);
+            PlatformInvokeUSER32.ReleaseDC(PlatformInvokeUSER32.GetDesktopWindow(), hDC);
             return null;
         }
 

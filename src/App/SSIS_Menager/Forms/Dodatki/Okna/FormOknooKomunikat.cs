@@ -56,6 +56,7 @@ namespace CalveLor.App.SSIS_Menager.Forms.Dodatki.Okna
         public static void Komunikat(string Komunikat)
         {
             var o = new FormOknooKomunikat(Komunikat, 0);
+            o.Dispose();
         }
 
         /// <summary>
@@ -66,6 +67,7 @@ namespace CalveLor.App.SSIS_Menager.Forms.Dodatki.Okna
         public static void KomunikatSygnal(string Komunikat)
         {
             var o = new FormOknooKomunikat(Komunikat, 1);
+            o.Dispose();
         }
 
         private void timGlowny_Tick(object sender, EventArgs e)
