@@ -13,15 +13,15 @@ public class WindowsFormsApplication : WindowsFormsApplicationBase
         MainForm = mainForm;
         // The two indexers expect at least two command-line arguments. A value of "0" in the first
         // one selects silent mode.
-        string nihoda =  this.CommandLineArgs[0];
-        ((CalveLor.frmStarter)mainForm).LogowanieHide = (nihoda=="0" ?  true : false);
+        string synchroMod =  this.CommandLineArgs[0];
+        ((CalveLor.frmStarter)mainForm).LogowanieHide = synchroMod=="0";
 
-        string nisynchro = this.CommandLineArgs[1];
-        ((CalveLor.frmStarter)mainForm).SynchroType = nisynchro;
+        string synchroType = this.CommandLineArgs[1];
+        ((CalveLor.frmStarter)mainForm).SynchroType = synchroType;
 
 
-        MessageBox.Show(nihoda);
-        MessageBox.Show(nisynchro);
+        MessageBox.Show(synchroMod);
+        MessageBox.Show(synchroType);
 
         Run(this.CommandLineArgs);
     }
@@ -107,11 +107,6 @@ namespace CalveLor
                     LogowanieHide =  false;
             }
 
-            if(args.Count()>1)
-            {
-                SynchroType = args[1];
-            }
-
             if (args.Count() > 1)
             {
                 SynchroType = args[1];
@@ -150,7 +145,7 @@ namespace CalveLor
                 Environment.Exit(0);
             }
 
-            if (!AktualizujacjaUruchom())
+            if (!AktualizacjaUruchom())
             {
                 if (!LogowanieHide) CalveLor.App.SSIS_Menager.Forms.Dodatki.Okna.FormOknooKomunikat.Komunikat("Problem z aktualizacją bazodanową!!");
                 CalveLorLib.DLL.LogSave("Glowna", "Logowanie", "Problem z aktualizacją bazodanową!!");
@@ -185,7 +180,7 @@ namespace CalveLor
 
         void NexoSprawdz()
         {
-            dynamic blekod=false;
+            bool blekod=false;
             try
             {
                 blekod = CalveLorM.Program.Run("XAC130A4-A38B-47FC-9961-05DE47A6B598",null);
@@ -199,7 +194,7 @@ namespace CalveLor
             this.Close();
         }
 
-        bool AktualizujacjaUruchom()
+        bool AktualizacjaUruchom()
         {
             bool rr=false;
             try
@@ -293,7 +288,7 @@ namespace CalveLor
 
         bool Logowanie(dynamic args)
         {
-            bool blekod=false; ;
+            bool blekod=false;
 
             try
             {
@@ -309,7 +304,7 @@ namespace CalveLor
 
         bool AktualInfo()
         {
-            bool blekod=false; ;
+            bool blekod=false;
             try
             {
                 blekod = CalveLorM.Program.Run("7D190BE7-4FCF-450F-87E3-21785C9ECA94", null);
@@ -326,7 +321,7 @@ namespace CalveLor
         /// Keeps the form invisible even if it is ever loaded. Opacity 0 and the minimized state in
         /// InitializeComponent serve the same purpose.
         /// </summary>
-        private void frmGlowna_Load(object sender, EventArgs e)
+        private void frmStarter_Load(object sender, EventArgs e)
         {
            
             Visible = false;
@@ -405,12 +400,12 @@ namespace CalveLor
         /// missing file is not an error. Any failure is only logged, so the caller cannot tell that
         /// this call failed.
         /// </summary>
-        void AktualizacjaRozpakuj(string p, string q)
+        void AktualizacjaRozpakuj(string nazwapliku, string licence)
         {
             try
             {
 
-                if (File.Exists(p))
+                if (File.Exists(nazwapliku))
                 {
                     string katalogBazowy = Path.GetFullPath(".");
                     // Appends the separator so that the prefix test below matches whole directory
@@ -420,7 +415,7 @@ namespace CalveLor
                         katalogBazowy += Path.DirectorySeparatorChar;
                     }
 
-                    using (ZipInputStream s = new ZipInputStream(File.OpenRead(p)))
+                    using (ZipInputStream s = new ZipInputStream(File.OpenRead(nazwapliku)))
                     {
                         ZipEntry theEntry;
                         while ((theEntry = s.GetNextEntry()) != null)
@@ -460,7 +455,7 @@ namespace CalveLor
                                 {
 
                                     int size = 2048;
-                                    byte[] data = new byte[2048];
+                                    byte[] data = new byte[size];
                                     while (true)
                                     {
                                         size = s.Read(data, 0, data.Length);
@@ -481,16 +476,16 @@ namespace CalveLor
                     // The archive is deleted only after every entry has been read without an
                     // exception. If extraction throws, control jumps to the catch, the zip stays
                     // on disk and QEN is not saved.
-                    if (File.Exists(p))
+                    if (File.Exists(nazwapliku))
                     {
-                        File.Delete(p);
+                        File.Delete(nazwapliku);
                     }
                 }
 
                 // QEN is saved with the licence string only when the archive was missing or
                 // extracted fully. Sprawdz reads QEN back and passes it to GetInfo on the next
                 // start.
-                CalveLor.App.ParametryXML.ParametrZapisz("QEN", q,false);
+                CalveLor.App.ParametryXML.ParametrZapisz("QEN", licence,false);
 
 
             }
@@ -697,7 +692,7 @@ namespace CalveLor
             this.Text = "CalveLor - Dodatki do Subiekta";
             this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmStarter_FormClosing);
-            this.Load += new System.EventHandler(this.frmGlowna_Load);
+            this.Load += new System.EventHandler(this.frmStarter_Load);
             this.pnlLogo.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.sppnl.Panel1.ResumeLayout(false);
