@@ -42,10 +42,10 @@ namespace CalveLor.AppCommon
             return EncryptAdv(clearText, EncryptionKey);
         }
 
-        public static string Decrypt(string clearText)
+        public static string Decrypt(string cipherText)
         {
             string EncryptionKey = "ENCRYPTION_KEY_PLACEHOLDER";
-            return DecryptAdv(clearText, EncryptionKey);
+            return DecryptAdv(cipherText, EncryptionKey);
         }
 
 
@@ -137,13 +137,13 @@ namespace CalveLor.AppCommon
             FileStream fsIn = new FileStream(dosyayol + "\\outgoing_log.txt", FileMode.OpenOrCreate);
             RijndaelManaged encryption = new RijndaelManaged();
             CryptoStream cs = new CryptoStream(fsIn, encryption.CreateDecryptor(key, key), CryptoStreamMode.Read);
-            StreamReader swOut = new StreamReader(cs, System.Text.Encoding.Unicode);
+            StreamReader srIn = new StreamReader(cs, System.Text.Encoding.Unicode);
            
-            while (!swOut.EndOfStream)
+            while (!srIn.EndOfStream)
             {
-                mesaj = mesaj.Insert(mesaj.Length, swOut.ReadLine() + "\r\n");
+                mesaj = mesaj.Insert(mesaj.Length, srIn.ReadLine() + "\r\n");
             }
-            swOut.Close();
+            srIn.Close();
             fsIn.Close();
 
             return mesaj;
@@ -170,8 +170,8 @@ namespace CalveLor.AppCommon
             byte[] Key = unicode.GetBytes(Kod);
 
             MemoryStream ms = new MemoryStream();
-            RijndaelManaged TDESalg = new RijndaelManaged();
-            CryptoStream encStream = new CryptoStream(ms, TDESalg.CreateEncryptor(Key, Key), CryptoStreamMode.Write);
+            RijndaelManaged rijndael = new RijndaelManaged();
+            CryptoStream encStream = new CryptoStream(ms, rijndael.CreateEncryptor(Key, Key), CryptoStreamMode.Write);
 
             //convert the string to an array
             byte[] text = System.Text.Encoding.UTF8.GetBytes(stringToEncrypt);
@@ -196,7 +196,7 @@ namespace CalveLor.AppCommon
         /// Dszyfrowanie danych algorytmem Rijndael
         /// 
         /// </summary>
-        public static string decode(string stringToEncrypt)
+        public static string decode(string stringToDecrypt)
         {
             string strReturn = "";
 
@@ -204,13 +204,13 @@ namespace CalveLor.AppCommon
             byte[] Key = unicode.GetBytes(Kod);
 
             // Base64 Decoder
-            byte[] text = Convert.FromBase64String(stringToEncrypt);
+            byte[] text = Convert.FromBase64String(stringToDecrypt);
 
             // Memory Stream
             MemoryStream ms = new MemoryStream();
 
-            RijndaelManaged TDESalg = new RijndaelManaged();
-            CryptoStream encStream = new CryptoStream(ms, TDESalg.CreateDecryptor(Key, Key), CryptoStreamMode.Write);
+            RijndaelManaged rijndael = new RijndaelManaged();
+            CryptoStream encStream = new CryptoStream(ms, rijndael.CreateDecryptor(Key, Key), CryptoStreamMode.Write);
             encStream.Write(text, 0, text.Length);
             encStream.FlushFinalBlock();
             encStream.Close();
