@@ -18,7 +18,7 @@ namespace CalveLor.App.SSIS_Menager.Forms.Dodatki.Grafika
         public static extern IntPtr DeleteDC(IntPtr hDc);
 
         [DllImport("gdi32.dll")]
-        public static extern IntPtr DeleteObject(IntPtr hDc);
+        public static extern IntPtr DeleteObject(IntPtr hObject);
 
         [DllImport("gdi32.dll")]
         public static extern bool BitBlt(IntPtr hdcDest, int xDest,

@@ -10,7 +10,7 @@ namespace CalveLor.App.SSIS_Menager.Forms.Dodatki.Grafika
     class PrintScreen
     {
 
-        #region " PRINSCRENN "
+        #region " PRINTSCREEN "
         protected static IntPtr m_HBitmap;
 
         //*******************************************
@@ -36,7 +36,7 @@ namespace CalveLor.App.SSIS_Menager.Forms.Dodatki.Grafika
             // select the bitmap object
             if (m_HBitmap != IntPtr.Zero)
             {
-                IntPtr hOld = (IntPtr)PlatformInvokeGDI32.SelectObject(hMemDC, m_HBitmap);
+                IntPtr hOld = PlatformInvokeGDI32.SelectObject(hMemDC, m_HBitmap);
                 // bitblt over
                 PlatformInvokeGDI32.BitBlt(hMemDC, 0, 0, size.cx, size.cy, hDC, 0, 0, PlatformInvokeGDI32.SRCCOPY);
                 // restore selection
